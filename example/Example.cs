@@ -1,6 +1,6 @@
 using UnityEngine;
+using static System.Console;
 
-// Does the engine's part: builds the scene and sends the scripts their messages.
 static class Example {
 	static void Main () {
 		Collider player = new Collider ();
@@ -23,10 +23,16 @@ static class Example {
 		target.SelectTarget ();
 		target.SendMessage ("Update");
 		target.SendMessage ("OnTriggerEnter", player);
-		System.Console.WriteLine ("Score " + game.score + ", coins " + shop.currency + ", shown " + target.gameObject.activeSelf);
+		WriteLine ("Score " + game.score + ", coins " + shop.currency + ", shown " + target.gameObject.activeSelf);
 
 		Time.deltaTime = target.TS.spawnTime;
 		target.TS.SendMessage ("Update");
-		System.Console.WriteLine ("Shown " + target.gameObject.activeSelf + ", faces the player " + (target.SR.transform.lookTarget == player.transform));
+		WriteLine ("Shown " + target.gameObject.activeSelf + ", faces the player " + (target.SR.transform.lookTarget == player.transform));
+
+		target.isSwitchoffDelayed = true;
+		target.SendMessage ("OnTriggerEnter", player);
+		target.SendMessage ("OnTriggerEnter", player);
+		target.routine.MoveNext ();
+		WriteLine ("Score " + game.score + ", shown " + target.gameObject.activeSelf);
 	}
 }

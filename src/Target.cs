@@ -44,6 +44,7 @@ public class Target : MonoBehaviour {
 	}
 
 	public void SelectTarget () {
+		isTouched = false;
 		if (!onlyEnemies) {
 			// The int overload excludes the upper bound, so values run 0 to 100 and 50 of 101 give
 			// an enemy.
@@ -90,7 +91,8 @@ public class Target : MonoBehaviour {
 	}
 
 	void OnTriggerEnter (Collider other) {
-		if (other.CompareTag ("Player")) {
+		if (other.CompareTag ("Player") && !isTouched) {
+			isTouched = true;
 			KillTarget();
 		}
 	}

@@ -26,7 +26,7 @@ namespace UnityEngine {
 
 	public class Transform {
 		public Vector3 localScale;
-		public List<Transform> children = new List<Transform> ();
+		public List<Transform> children = new ();
 		public Transform lookTarget;
 
 		public Transform GetChild (int index) {
@@ -39,7 +39,7 @@ namespace UnityEngine {
 	}
 
 	public class GameObject {
-		static List<GameObject> all = new List<GameObject> ();
+		static List<GameObject> all = new ();
 		public string tag;
 		public bool activeSelf = true;
 		public Transform transform = new Transform ();
@@ -59,7 +59,7 @@ namespace UnityEngine {
 
 	public class Component {
 		public GameObject gameObject = new GameObject ();
-		public Transform transform { get { return gameObject.transform; } }
+		public Transform transform => gameObject.transform;
 
 		public bool CompareTag (string tag) {
 			return gameObject.tag == tag;
@@ -71,10 +71,11 @@ namespace UnityEngine {
 			return GetType ().GetMethod (methodName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke (this, value);
 		}
 
-		// No time passes here, so the coroutine runs to its end at once.
+		public IEnumerator routine;
+
 		public void StartCoroutine (string methodName) {
-			IEnumerator routine = (IEnumerator) SendMessage (methodName);
-			while (routine.MoveNext ()) { }
+			routine = (IEnumerator) SendMessage (methodName);
+			routine.MoveNext ();
 		}
 	}
 }
